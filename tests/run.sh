@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds once, then answers the program's prompts through stdin as a user would.
-cd "$(dirname "$0")/.." && dotnet build src -v q --nologo >/dev/null || exit 1
+cd "$(dirname "$0")/.." && dotnet build src -v q --nologo || exit 1
 bin=src/bin/Debug/net10.0/Program p=0 f=0
 ok() { if [ $? = 0 ]; then p=$((p+1)); else f=$((f+1)); echo "FAIL: $1"; fi; }
 
