@@ -22,7 +22,7 @@ namespace órai5
             }
 
             Console.WriteLine("Milyen műveletet szeretne elvégezni? 1.összeg 2.tartalmazza-e. Üsse le a megfelelő számot!");
-            int valasz = int.Parse(Console.ReadLine());
+            int.TryParse(Console.ReadLine(), out int valasz);
 
             if(valasz == 1)
             {
@@ -37,7 +37,7 @@ namespace órai5
             else if (valasz == 2)
             {
                 Console.WriteLine("Adja meg a számot: ");
-                int szam = int.Parse(Console.ReadLine());
+                int.TryParse(Console.ReadLine(), out int szam);
                 int i = 0;
                 // The bounds check must come first so tomb[i] is never read past the end.
                 while(i < tomb.Length && tomb[i] != szam)

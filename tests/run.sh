@@ -12,7 +12,7 @@ while read -r l <&"${COPROC[0]}" && [[ $l != Milyen* ]]; do v=$l; done
 printf '2\n%s\n\n' "$v" >&"${COPROC[1]}"
 grep -qx Tartalmazza <&"${COPROC[0]}"; ok "search finds a printed value"
 
-[ "$(printf '2\n0\n\n' | $bin | tail -n1)" = "Nem tartalmazza" ]; ok "search misses 0"
-[ "$(printf '3\n\n' | $bin | tail -n1)" = "téves kód" ]; ok "other answer rejected"
+for a in 0 x; do [ "$(printf '2\n%s\n\n' $a | $bin | tail -n1)" = "Nem tartalmazza" ]; ok "search misses $a"; done
+for a in 3 x; do [ "$(printf '%s\n\n' $a | $bin | tail -n1)" = "téves kód" ]; ok "other answer $a rejected"; done
 
 echo "$p passed, $f failed"; [ $f = 0 ]
